@@ -15,6 +15,44 @@ namespace CrmDemo {
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class CrmDemoDataSet : Devart.Data.SqlServer.SqlDataSet {
         
+        private CompanyDataTable tableCompany;
+        
+        private Person_ContactDataTable tablePerson_Contact;
+        
+        private OrdersDataTable tableOrders;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public CrmDemoDataSet() {
+            this.DataSetName = "CrmDemoDataSet";
+            this.tableCompany = new CompanyDataTable();
+            base.Tables.Add(this.tableCompany);
+            this.tablePerson_Contact = new Person_ContactDataTable();
+            base.Tables.Add(this.tablePerson_Contact);
+            this.tableOrders = new OrdersDataTable();
+            base.Tables.Add(this.tableOrders);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public CompanyDataTable Company {
+            get {
+                return this.tableCompany;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public Person_ContactDataTable Person_Contact {
+            get {
+                return this.tablePerson_Contact;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public OrdersDataTable Orders {
+            get {
+                return this.tableOrders;
+            }
+        }
+        
         ///<summary>
         ///SqlDataTable/SqlPersisterDataTableHandler <see cref="CrmDemo.CrmDemoDataSet.CompanyDataTable" qualify="true"/> 
         ///</summary>
@@ -24,6 +62,43 @@ namespace CrmDemo {
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.MaintainabilityRules", "CA1506:AvoidExcessiveClassCoupling")]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Devart.Common.DataSetGenerator.TypedDataSetGenerator", "5.0.85.0")]
         public partial class CompanyDataTable : Devart.Data.SqlServer.SqlDataTable, global::System.Collections.IEnumerable {
+            
+            private global::System.Data.DataColumn columnCompanyID;
+            
+            private global::System.Data.DataColumn columnCompanyName;
+            
+            private global::System.Data.DataColumn columnPrimaryContact;
+            
+            private global::System.Data.DataColumn columnWeb;
+            
+            private global::System.Data.DataColumn columnEmail;
+            
+            private global::System.Data.DataColumn columnAddressTitle;
+            
+            private global::System.Data.DataColumn columnAddress;
+            
+            private global::System.Data.DataColumn columnCity;
+            
+            private global::System.Data.DataColumn columnRegion;
+            
+            private global::System.Data.DataColumn columnPostalCode;
+            
+            private global::System.Data.DataColumn columnCountry;
+            
+            private global::System.Data.DataColumn columnPhone;
+            
+            private global::System.Data.DataColumn columnFax;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CompanyDataTable() {
+                this.TableName = "Company";
+                this.InitClass();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
@@ -849,6 +924,82 @@ namespace CrmDemo {
                 this.ReturnProviderSpecificTypes = false;
                 this.StartRecord = 0;
                 this.UpdatingTable = "";
+            }
+        }
+        
+        public partial class Person_ContactDataTable {
+            
+            private global::System.Data.DataColumn columnContactID;
+            
+            private global::System.Data.DataColumn columnTitle;
+            
+            private global::System.Data.DataColumn columnFirstName;
+            
+            private global::System.Data.DataColumn columnMiddleName;
+            
+            private global::System.Data.DataColumn columnLastName;
+            
+            private global::System.Data.DataColumn columnCompanyID;
+            
+            private global::System.Data.DataColumn columnHomePhone;
+            
+            private global::System.Data.DataColumn columnMobilePhone;
+            
+            private global::System.Data.DataColumn columnAddressTitle;
+            
+            private global::System.Data.DataColumn columnAddress;
+            
+            private global::System.Data.DataColumn columnCity;
+            
+            private global::System.Data.DataColumn columnRegion;
+            
+            private global::System.Data.DataColumn columnPostalCode;
+            
+            private global::System.Data.DataColumn columnCountry;
+            
+            private global::System.Data.DataColumn columnPhone;
+            
+            private global::System.Data.DataColumn columnFax;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Person_ContactDataTable() {
+                this.TableName = "Person Contact";
+                this.InitClass();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+        }
+        
+        public partial class OrdersDataTable {
+            
+            private global::System.Data.DataColumn columnOrderID;
+            
+            private global::System.Data.DataColumn columnCompanyID;
+            
+            private global::System.Data.DataColumn columnContactID;
+            
+            private global::System.Data.DataColumn columnOrderDate;
+            
+            private global::System.Data.DataColumn columnFreight;
+            
+            private global::System.Data.DataColumn columnShipDate;
+            
+            private global::System.Data.DataColumn columnShipCompanyID;
+            
+            private global::System.Data.DataColumn columnDiscount;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public OrdersDataTable() {
+                this.TableName = "Orders";
+                this.InitClass();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
             }
         }
     }

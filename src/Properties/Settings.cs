@@ -22,5 +22,15 @@ namespace CrmDemo.Properties {
                 return defaultInstance;
             }
         }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
+        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=crm_demo.db")]
+        public string crm_demoConnectionString {
+            get {
+                return ((string)(this["crm_demoConnectionString"]));
+            }
+        }
     }
 }

@@ -1,0 +1,140 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Xml.Serialization;
+using CrmDemo;
+using Devart.Data.SqlServer;
+using Xunit;
+
+// Every test uses the one database file that the crm_demoConnectionString setting names.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace CrmDemo.Tests {
+
+    public class CrmDemoDataSetTests {
+
+        public CrmDemoDataSetTests() {
+            File.Delete("crm_demo.db");
+            using (SqlConnection connection = new SqlConnection("Data Source=crm_demo.db")) {
+                connection.Open();
+                new SqlCommand(File.ReadAllText("crm_demo.sql"), connection).ExecuteNonQuery();
+            }
+        }
+
+        private static CrmDemoDataSet Load() {
+            CrmDemoDataSet data = new CrmDemoDataSet();
+            data.Company.Fill();
+            data.Person_Contact.Fill();
+            data.Orders.Fill();
+            return data;
+        }
+
+        // Inserts two rows, edits the first through edit, deletes the second, and checks what a
+        // fresh load finds after each step. Columns not given stay null.
+        private static void InsertEditDelete(Func<CrmDemoDataSet, SqlDataTable> table, object[] first, object[] second, Action<DataRow> edit) {
+            CrmDemoDataSet data = new CrmDemoDataSet();
+            table(data).Rows.Add(first);
+            table(data).Rows.Add(second);
+            Assert.Equal(2, table(data).Update());
+
+            DataTable loaded = table(Load());
+            Assert.Equal(2, loaded.Rows.Count);
+            Assert.Equal(first, loaded.Rows.Find(first[0]).ItemArray[..first.Length]);
+            Assert.Equal(second, loaded.Rows.Find(second[0]).ItemArray[..second.Length]);
+            Assert.Equal(DataRowState.Unchanged, loaded.Rows[0].RowState);
+
+            data = Load();
+            DataRow row = table(data).Rows.Find(first[0]);
+            edit(row);
+            object[] edited = row.ItemArray;
+            Assert.Equal(1, table(data).Update());
+            loaded = table(Load());
+            Assert.Equal(edited, loaded.Rows.Find(row[0]).ItemArray);
+
+            data = Load();
+            table(data).Rows.Find(second[0]).Delete();
+            Assert.Equal(1, table(data).Update());
+            loaded = table(Load());
+            Assert.Single(loaded.Rows);
+            Assert.Null(loaded.Rows.Find(second[0]));
+        }
+
+        [Fact]
+        public void Company_InsertEditDelete() {
+            InsertEditDelete(data => data.Company,
+                new object[] { 1, "Acme", 10, "acme.example", "info@acme.example" },
+                new object[] { 2, "Globex" },
+                row => {
+                    row["CompanyName"] = "Acme Corporation";
+                    row["City"] = "Springfield";
+                    row["Web"] = DBNull.Value;
+                });
+        }
+
+        [Fact]
+        public void PersonContact_InsertEditDelete() {
+            InsertEditDelete(data => data.Person_Contact,
+                new object[] { 10, "Ms.", "Jane", DBNull.Value, "Doe", 1 },
+                new object[] { 11 },
+                row => {
+                    row["MiddleName"] = "Ann";
+                    row["CompanyID"] = 2;
+                });
+        }
+
+        [Fact]
+        public void Orders_InsertEditDelete_IncludingTheKey() {
+            InsertEditDelete(data => data.Orders,
+                new object[] { 100, 1, 10, new DateTime(2024, 3, 5, 14, 30, 15), 12.5m, DBNull.Value, 2, 0.15m },
+                new object[] { 101, DBNull.Value, DBNull.Value, new DateTime(2024, 3, 6) },
+                row => {
+                    row["OrderID"] = 200;
+                    row["ShipDate"] = new DateTime(2024, 3, 9, 8, 0, 0);
+                    row["Freight"] = 13.25m;
+                });
+        }
+
+        [Fact]
+        public void RowChangedElsewhere_IsNotOverwrittenOrDeleted() {
+            CrmDemoDataSet data = new CrmDemoDataSet();
+            data.Company.Rows.Add(1, "Acme");
+            data.Orders.Rows.Add(100, 1, null, new DateTime(2024, 3, 5), 10m);
+            data.Company.Update();
+            data.Orders.Update();
+            CrmDemoDataSet mine = Load();
+            CrmDemoDataSet theirs = Load();
+
+            // A null loaded here that was filled in elsewhere.
+            theirs.Company.Rows.Find(1)["Web"] = "acme.example";
+            theirs.Company.Update();
+            mine.Company.Rows.Find(1)["CompanyName"] = "Acme Corporation";
+            Assert.Throws<DBConcurrencyException>(() => mine.Company.Update());
+            DataRow company = Load().Company.Rows.Find(1);
+            Assert.Equal("Acme", company["CompanyName"]);
+            Assert.Equal("acme.example", company["Web"]);
+
+            theirs.Orders.Rows.Find(100)["Freight"] = 11m;
+            theirs.Orders.Update();
+            mine.Orders.Rows.Find(100).Delete();
+            Assert.Throws<DBConcurrencyException>(() => mine.Orders.Update());
+            Assert.Equal(11m, Load().Orders.Rows.Find(100)["Freight"]);
+        }
+
+        [Fact]
+        public void TablesRejectDuplicateAndMissingRequiredValues() {
+            CrmDemoDataSet data = new CrmDemoDataSet();
+            data.Company.Rows.Add(1, "Acme");
+            Assert.Throws<ConstraintException>(() => data.Company.Rows.Add(1, "Globex"));
+            data.Person_Contact.Rows.Add(10);
+            Assert.Throws<ConstraintException>(() => data.Person_Contact.Rows.Add(10));
+            data.Orders.Rows.Add(100, null, null, DateTime.Today);
+            Assert.Throws<ConstraintException>(() => data.Orders.Rows.Add(100, null, null, DateTime.Today));
+
+            Assert.Throws<NoNullAllowedException>(() => data.Company.Rows.Add(null, "Globex"));
+            Assert.Throws<NoNullAllowedException>(() => data.Company.Rows.Add(2));
+            Assert.Throws<NoNullAllowedException>(() => data.Person_Contact.Rows.Add(null, "Mr."));
+            Assert.Throws<NoNullAllowedException>(() => data.Orders.Rows.Add(null, null, null, DateTime.Today));
+            Assert.Throws<NoNullAllowedException>(() => data.Orders.Rows.Add(101));
+        }
+    }
+}
