@@ -33,6 +33,22 @@ namespace CrmDemo {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedDataSetSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            CrmDemoDataSet ds = new CrmDemoDataSet();
+            global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
+            ds.WriteXmlSchema(stream);
+            stream.Position = 0;
+            xs.Add(global::System.Xml.Schema.XmlSchema.Read(stream, null));
+            global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+            global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+            global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
+            any.Namespace = ds.Namespace;
+            sequence.Items.Add(any);
+            type.Particle = sequence;
+            return type;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public CompanyDataTable Company {
             get {
                 return this.tableCompany;
@@ -93,6 +109,25 @@ namespace CrmDemo {
             public CompanyDataTable() {
                 this.TableName = "Company";
                 this.InitClass();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                CompanyDataTable table = new CompanyDataTable();
+                global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
+                table.WriteXmlSchema(stream);
+                stream.Position = 0;
+                xs.Add(global::System.Xml.Schema.XmlSchema.Read(stream, null));
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                sequence.Items.Add(any2);
+                type.Particle = sequence;
+                return type;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -120,6 +120,27 @@ namespace CrmDemo.Tests {
             Assert.Equal(11m, Load().Orders.Rows.Find(100)["Freight"]);
         }
 
+        private static T XmlRoundTrip<T>(T value) {
+            XmlSerializer serializer = new XmlSerializer(typeof(T));
+            StringWriter writer = new StringWriter();
+            serializer.Serialize(writer, value);
+            return (T)serializer.Deserialize(new StringReader(writer.ToString()));
+        }
+
+        [Fact]
+        public void XmlSerializer_RoundTripsTheDataSetAndTheCompanyTable() {
+            CrmDemoDataSet data = new CrmDemoDataSet();
+            data.Company.Rows.Add(1, "Acme", DBNull.Value, "acme.example");
+            data.Orders.Rows.Add(100, 1, DBNull.Value, new DateTime(2024, 3, 5, 14, 30, 15), 12.5m);
+
+            CrmDemoDataSet copy = XmlRoundTrip(data);
+            Assert.Equal(data.Company.Rows[0].ItemArray, ((DataRow)Assert.Single(copy.Company.Rows)).ItemArray);
+            Assert.Equal(data.Orders.Rows[0].ItemArray, ((DataRow)Assert.Single(copy.Orders.Rows)).ItemArray);
+
+            CrmDemoDataSet.CompanyDataTable company = XmlRoundTrip(data.Company);
+            Assert.Equal(data.Company.Rows[0].ItemArray, ((DataRow)Assert.Single(company.Rows)).ItemArray);
+        }
+
         [Fact]
         public void TablesRejectDuplicateAndMissingRequiredValues() {
             CrmDemoDataSet data = new CrmDemoDataSet();
