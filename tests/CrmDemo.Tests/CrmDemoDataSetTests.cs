@@ -29,13 +29,15 @@ namespace CrmDemo.Tests {
             return data;
         }
 
-        // Inserts two rows, edits the first through edit, deletes the second, and checks what a
-        // fresh load finds after each step. Columns not given stay null.
+        // On one data set loaded at the start, as a caller keeps it: inserts two rows with an
+        // Update each, edits the first through edit, deletes the second, and checks what a fresh
+        // load finds after each step. Columns not given stay null.
         private static void InsertEditDelete(Func<CrmDemoDataSet, SqlDataTable> table, object[] first, object[] second, Action<DataRow> edit) {
-            CrmDemoDataSet data = new CrmDemoDataSet();
+            CrmDemoDataSet data = Load();
             table(data).Rows.Add(first);
+            Assert.Equal(1, table(data).Update());
             table(data).Rows.Add(second);
-            Assert.Equal(2, table(data).Update());
+            Assert.Equal(1, table(data).Update());
 
             DataTable loaded = table(Load());
             Assert.Equal(2, loaded.Rows.Count);
@@ -43,7 +45,6 @@ namespace CrmDemo.Tests {
             Assert.Equal(second, loaded.Rows.Find(second[0]).ItemArray[..second.Length]);
             Assert.Equal(DataRowState.Unchanged, loaded.Rows[0].RowState);
 
-            data = Load();
             DataRow row = table(data).Rows.Find(first[0]);
             edit(row);
             object[] edited = row.ItemArray;
@@ -51,7 +52,6 @@ namespace CrmDemo.Tests {
             loaded = table(Load());
             Assert.Equal(edited, loaded.Rows.Find(row[0]).ItemArray);
 
-            data = Load();
             table(data).Rows.Find(second[0]).Delete();
             Assert.Equal(1, table(data).Update());
             loaded = table(Load());
