@@ -4,6 +4,7 @@ namespace Devart.Data.SqlServer {
     using System;
     using System.Data;
     using System.Data.Common;
+    using System.Globalization;
 
     public class SqlDataTable : DataTable {
 
@@ -44,11 +45,18 @@ namespace Devart.Data.SqlServer {
         public string UpdatingTable { get; set; }
 
         // Loads the rows that SelectCommand returns, from StartRecord and at most MaxRecords of
-        // them (0: no cap), as unchanged rows.
+        // them (0: no cap), as unchanged rows. SQLite hands dates back as text, so they are read
+        // into a copy of this table in the invariant culture: read in the current culture, a
+        // calendar such as th-TH's would misread them.
         public int Fill() {
+            DataTable rows = this.Clone();
+            rows.Locale = CultureInfo.InvariantCulture;
+            int count;
             using (Adapter adapter = this.CreateAdapter()) {
-                return adapter.Fill(this.StartRecord, this.MaxRecords, this);
+                count = adapter.Fill(this.StartRecord, this.MaxRecords, rows);
             }
+            this.Load(rows.CreateDataReader(), LoadOption.OverwriteChanges);
+            return count;
         }
 
         // Sends the pending inserts, edits and deletes; a command that matches no row throws

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.IO;
 using System.Xml.Serialization;
 using CrmDemo;
@@ -92,6 +93,15 @@ namespace CrmDemo.Tests {
                     row["ShipDate"] = new DateTime(2024, 3, 9, 8, 0, 0);
                     row["Freight"] = 13.25m;
                 });
+
+            // Loaded where the culture has another calendar, the dates stay the same.
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("th-TH");
+            try {
+                Assert.Equal(new DateTime(2024, 3, 5, 14, 30, 15), Load().Orders.Rows.Find(200)["OrderDate"]);
+            } finally {
+                CultureInfo.CurrentCulture = culture;
+            }
         }
 
         [Fact]
