@@ -15,7 +15,7 @@ namespace CrmDemo.Properties {
         private static Settings defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
 
         /// <summary>
-        /// The contact table reads its connection string from here when it has no connection yet.
+        /// Each table reads its connection string from here when it has no connection yet.
         /// </summary>
         public static Settings Default {
             get {
